@@ -12,7 +12,7 @@ namespace peltevo.SportPro3
 		static void Main()
 		{
 			// Initialize MainCtrl
-			MainCtrl.Instance.Init(new AppInfo(), System.Environment.GetCommandLineArgs());
+			MainCtrl.Instance.Init(new AppInfo(), Environment.GetCommandLineArgs());
 		}
 	}
 }
